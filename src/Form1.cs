@@ -150,12 +150,21 @@ namespace WordListMakerDeluxe
 
             }
 
-            string WordFile1 = textFolder + "\\" + "Macbeth (gutenberg project).txt";
-            if (!System.IO.File.Exists(WordFile1))
+            try
             {
-                System.IO.StreamWriter outfile = new System.IO.StreamWriter(WordFile1);
-                outfile.Write(WordListMakerDeluxe.Properties.Resources.Macbeth__gutenberg_project_);
-                outfile.Close();
+                string WordFile1 = textFolder + "\\" + "Macbeth (gutenberg project).txt";
+                if (!System.IO.File.Exists(WordFile1))
+                {
+                    System.IO.StreamWriter outfile = new System.IO.StreamWriter(WordFile1);
+                    outfile.Write(WordListMakerDeluxe.Properties.Resources.Macbeth__gutenberg_project_);
+                    outfile.Close();
+                }
+
+            }
+            catch (Exception)
+            {
+
+
             }
             try
             {
