@@ -35,6 +35,27 @@ public class Form1Tests
     }
 
     [Fact]
+    public void ABookThatCannotBeWrittenSkipsOnlyThatBook()
+    {
+        string books = Application.UserAppDataPath + "/sampleText/";
+        string macbeth = books + "Macbeth (gutenberg project).txt";
+        string ulysses = books + "Ulysses (gutenberg project).txt";
+        new Form1();
+        File.Delete(macbeth);
+        File.Delete(ulysses);
+        Directory.CreateDirectory(macbeth);
+        try
+        {
+            new Form1();
+            Assert.True(File.Exists(ulysses));
+        }
+        finally
+        {
+            Directory.Delete(macbeth);
+        }
+    }
+
+    [Fact]
     public void PurchaseWindowLinksToTheSettingWithTheProgramId()
     {
         RegisterNow window = new RegisterNow();
