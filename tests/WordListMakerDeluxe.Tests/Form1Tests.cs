@@ -9,6 +9,10 @@ using Xunit;
 
 public class Form1Tests
 {
+    static readonly string books = Application.UserAppDataPath + "/sampleText/";
+    static readonly string macbeth = books + "Macbeth (gutenberg project).txt";
+    static readonly string ulysses = books + "Ulysses (gutenberg project).txt";
+
     [Fact]
     public void StartsAsTheDemoWithTenTabs()
     {
@@ -20,9 +24,6 @@ public class Form1Tests
     [Fact]
     public void InstallsTheSamplesOnlyWhenAbsent()
     {
-        string books = Application.UserAppDataPath + "/sampleText/";
-        string macbeth = books + "Macbeth (gutenberg project).txt";
-        string ulysses = books + "Ulysses (gutenberg project).txt";
         new Form1();
         File.Delete(macbeth);
         File.WriteAllText(ulysses, "edited");
@@ -37,9 +38,6 @@ public class Form1Tests
     [Fact]
     public void ABookThatCannotBeWrittenSkipsOnlyThatBook()
     {
-        string books = Application.UserAppDataPath + "/sampleText/";
-        string macbeth = books + "Macbeth (gutenberg project).txt";
-        string ulysses = books + "Ulysses (gutenberg project).txt";
         new Form1();
         File.Delete(macbeth);
         File.Delete(ulysses);
