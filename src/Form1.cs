@@ -152,10 +152,10 @@ namespace WordListMakerDeluxe
 
             try
             {
-                string WordFile1 = textFolder + "\\" + "Macbeth (gutenberg project).txt";
-                if (!System.IO.File.Exists(WordFile1))
+                string WordFile = textFolder + "\\" + "Macbeth (gutenberg project).txt";
+                if (!System.IO.File.Exists(WordFile))
                 {
-                    System.IO.StreamWriter outfile = new System.IO.StreamWriter(WordFile1);
+                    System.IO.StreamWriter outfile = new System.IO.StreamWriter(WordFile);
                     outfile.Write(WordListMakerDeluxe.Properties.Resources.Macbeth__gutenberg_project_);
                     outfile.Close();
                 }
